@@ -7,7 +7,7 @@ using Xunit;
 public class BuilderContractTests
 {
     [Fact]
-    public void ExactlyTheFourWriteOperationsCarrySchemaFlagsTrueFalse()
+    public void ExactlyFourOperationsCarrySchemaFlagsTrueFalse()
     {
         var operations = typeof(IBuilderTapCmdReg).GetMethods();
         var flagged = operations
